@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using QuavoNix.PRINERO.Platform;
 
 namespace QuavoNix.QuavoNix.PRINERO.Platform;
 

@@ -1,6 +1,6 @@
 using System;
 
-namespace QuavoNix.QuavoNix.PRINERO.Platform;
+namespace QuavoNix.PRINERO.Platform.Models.Booking;
 
 /// <summary>
 /// Calendar entry; EndDate may be null, for example for an open ended or single point event.
