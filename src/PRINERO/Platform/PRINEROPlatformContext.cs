@@ -1,4 +1,5 @@
 using Microsoft.EntityFrameworkCore;
+using QuavoNix.PRINERO.Platform.Models.Booking;
 
 namespace QuavoNix.PRINERO.Platform
 {
@@ -93,5 +94,40 @@ namespace QuavoNix.PRINERO.Platform
         public virtual DbSet<View_DrugInventoryMonthly_Buy> View_DrugInventoryMonthly_Buy { get; set; }
         public virtual DbSet<View_DrugInventoryMonthly_Out> View_DrugInventoryMonthly_Out { get; set; }
         public virtual DbSet<View_InventoryUnit> View_InventoryUnit { get; set; }
+
+        /// <summary>
+        /// Only what EF Core cannot work out by convention: keys not named Id or ClassNameId, the
+        /// keyless views, and the pairs where one class points at another twice.
+        /// </summary>
+        protected override void OnModelCreating(ModelBuilder modelBuilder)
+        {
+            modelBuilder.Entity<BAS_Company>().HasKey(e => e.CompNo);
+            modelBuilder.Entity<BIM_CalendarEvent>().HasKey(e => e.EventId);
+            modelBuilder.Entity<BMM_AuthorizationCenter>().HasKey(e => e.AuthorizationCenterId);
+            modelBuilder.Entity<BMM_ChangeRequest>().HasKey(e => e.ChangeRequestId);
+            modelBuilder.Entity<BMM_Group>().HasKey(e => e.GroupId);
+            modelBuilder.Entity<BMM_Member>().HasKey(e => e.MemberId);
+            modelBuilder.Entity<BMM_MemberSchool>().HasKey(e => e.MemberSchoolId);
+            modelBuilder.Entity<BMM_Preparation>().HasKey(e => e.PreparationId);
+            modelBuilder.Entity<BMM_SeatArrangement>().HasKey(e => e.SeatArrangementId);
+            modelBuilder.Entity<BMM_Sign>().HasKey(e => e.SignId);
+            modelBuilder.Entity<BMM_SmsLog>().HasKey(e => e.SmsLogId);
+            modelBuilder.Entity<SMM_Administrator>().HasKey(e => e.AdminId);
+            modelBuilder.Entity<SMM_AppRole>().HasKey(e => e.RoleId);
+
+            modelBuilder.Entity<View_DrugInventoryMonthly>().HasNoKey().ToView(nameof(View_DrugInventoryMonthly));
+            modelBuilder.Entity<View_DrugInventoryMonthly_Buy>().HasNoKey().ToView(nameof(View_DrugInventoryMonthly_Buy));
+            modelBuilder.Entity<View_DrugInventoryMonthly_Out>().HasNoKey().ToView(nameof(View_DrugInventoryMonthly_Out));
+            modelBuilder.Entity<View_InventoryUnit>().HasNoKey().ToView(nameof(View_InventoryUnit));
+
+            modelBuilder.Entity<APS_AP>().HasOne(e => e.DocCurr).WithMany(c => c.APS_APDocCurr).HasForeignKey(e => e.DocCurrId);
+            modelBuilder.Entity<APS_AP>().HasOne(e => e.MainCurr).WithMany(c => c.APS_APMainCurr).HasForeignKey(e => e.MainCurrId);
+            modelBuilder.Entity<PUS_Order>().HasOne(e => e.DocCurr).WithMany(c => c.PUS_OrderDocCurr).HasForeignKey(e => e.DocCurrId);
+            modelBuilder.Entity<PUS_Order>().HasOne(e => e.MainCurr).WithMany(c => c.PUS_OrderMainCurr).HasForeignKey(e => e.MainCurrId);
+            modelBuilder.Entity<PUS_Stock>().HasOne(e => e.DocCurr).WithMany(c => c.PUS_StockDocCurr).HasForeignKey(e => e.DocCurrId);
+            modelBuilder.Entity<PUS_Stock>().HasOne(e => e.MainCurr).WithMany(c => c.PUS_StockMainCurr).HasForeignKey(e => e.MainCurrId);
+            modelBuilder.Entity<SMS_StockTransferDetail>().HasOne(e => e.FWH).WithMany(w => w.SMS_StockTransferDetailFWH).HasForeignKey(e => e.FWHId);
+            modelBuilder.Entity<SMS_StockTransferDetail>().HasOne(e => e.WH).WithMany(w => w.SMS_StockTransferDetailWH).HasForeignKey(e => e.WHId);
+        }
     }
 }
