@@ -1,7 +1,9 @@
+using QuavoNix.Extensions.Authorization;
 using QuavoNix.PRINERO.Auth;
 using QuavoNix.PRINERO.Platform;
 using URSA_EntityFramework.Interfaces;
 using URSA_EntityFramework.Repository;
+using Microsoft.AspNetCore.Authorization;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.DependencyInjection;
@@ -31,6 +33,13 @@ namespace QuavoNix.Extensions
             // This registers an open generic, so each closed IDBRepository<,,> resolves to the
             // matching DBSRepository<,,> per scope.
             Services.AddScoped(typeof(IDBRepository<,,>), typeof(DBSRepository<,,>));
+            // Permission policies: "Permission:{pageKey}:{action}" names are resolved by the provider,
+            // and the handler and cache are scoped because they use the platform context.
+            Services.AddMemoryCache();
+            Services.AddHttpContextAccessor();
+            Services.AddScoped<PermissionCache>();
+            Services.AddScoped<IAuthorizationHandler, PermissionAuthorizationHandler>();
+            Services.AddSingleton<IAuthorizationPolicyProvider, PermissionPolicyProvider>();
             return Services;
         }
     }
