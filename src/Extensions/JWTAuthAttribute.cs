@@ -84,6 +84,7 @@ namespace QuavoNix.Extensions
             if (apptype != 1)
             {
                 context.Result = new UnauthorizedObjectResult("系統權限錯誤");
+                return;
             }
             // Step 5：比對 PRINEROAuthContext.Tokens 中是否有對應的 Token（帳號 + Token 字串）
             if (PRINEROAuthContext.Tokens.FirstOrDefault(a => a.UserId.Equals(tokeninfo.UserId) && a.JWTToken.Equals(token)) == null)
